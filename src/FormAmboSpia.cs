@@ -1,4 +1,3 @@
-using CoreLib;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -1293,6 +1292,12 @@ namespace LottoRevolution
             html += "<th>Colpi</th>";
             foreach (ListViewItem item in this.listViewSortitePerAmboSpia.Items)
             {
+                // The "Nessun esito" row has only its text, so only the first cell is written for it.
+                if (item.SubItems.Count < 5)
+                {
+                    html += "<tr><td valign='top' align='right'>" + item.Text + "</td>";
+                    continue;
+                }
                 html += "<tr><td valign='top' align='right'>" + item.Text + "</td><td valign='top' align='right'>" + item.SubItems[1].Text + "</td><td valign='top' align='right'>" + item.SubItems[2].Text + "</td><td valign='top' align='right'>" + item.SubItems[3].Text + "</td><td valign='top' align='right'>" + item.SubItems[4].Text + "</td>";
             }
             html += "</table>";

@@ -197,7 +197,7 @@ namespace LottoRevolution
         		{
         			EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(idxEstr);
         			// Hits are searched on every wheel, not only on the spy's wheel.
-        			for (int idxRuota = 1; idxRuota <= Consts.MAX_RUOTE; idxRuota++)
+        			for (int idxRuota = 0; idxRuota < Consts.MAX_RUOTE; idxRuota++)
         			{
         				EstrazioneRuota er = estr.GetEstrazione(idxRuota);
         				if (er != null)

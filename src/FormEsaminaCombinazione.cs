@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LottoLibraryDL;
-using MSUtilities.SystemUtilities;
 using System.IO;
 using LottoLibraryUI;
 using System.Globalization;
@@ -196,14 +195,15 @@ namespace LottoRevolution
                             }
                         }
                     }
-                }
-                foreach (ListaRisultatiMetodologia l in _risultati.Values)
-                {
-                    l.Tentativi++;
-                    // TempCounter holds the hits in the current window, so SuccessiPerFinestra
-                    // counts windows with at least one hit. Three hits in one window add 1 here
-                    // and 3 to Risultati.
-                    if (l.TempCounter > 0) l.SuccessiPerFinestra++;
+                    // Only draws that pass the month filter count as attempts.
+                    foreach (ListaRisultatiMetodologia l in _risultati.Values)
+                    {
+                        l.Tentativi++;
+                        // TempCounter holds the hits in the current window, so SuccessiPerFinestra
+                        // counts windows with at least one hit. Three hits in one window add 1 here
+                        // and 3 to Risultati.
+                        if (l.TempCounter > 0) l.SuccessiPerFinestra++;
+                    }
                 }
             }
             toolStripStatusLabel1.Text = "Pronto";

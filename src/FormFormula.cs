@@ -604,8 +604,8 @@ namespace LottoRevolution
                 foreach (Sortita s in e.sortiteVicentiAmbo)
                 {
                     lvi = new ListViewItem();
-                    lvi.Text = "Ambo";
-                    lvi.SubItems.Add(s.Data.ToShortDateString());
+                    lvi.Text = s.Data.ToShortDateString();
+                    lvi.SubItems.Add("Ambo");
                     lvi.SubItems.Add(s.NumeriBis.Key);
                     lvi.SubItems.Add(Consts.DictRuote[s.IdxRuota].Descrizione);
                     lvi.SubItems.Add(s.Colpi.ToString());
@@ -616,8 +616,8 @@ namespace LottoRevolution
                 foreach (Sortita s in e.sortiteVicentiAmbetti)
                 {
                     lvi = new ListViewItem();
-                    lvi.Text = "Ambetto";
-                    lvi.SubItems.Add(s.Data.ToShortDateString());
+                    lvi.Text = s.Data.ToShortDateString();
+                    lvi.SubItems.Add("Ambetto");
                     lvi.SubItems.Add(s.NumeriBis.Key);
                     lvi.SubItems.Add(Consts.DictRuote[s.IdxRuota].Descrizione);
                     lvi.SubItems.Add(s.Colpi.ToString());
@@ -627,8 +627,8 @@ namespace LottoRevolution
                 foreach (Sortita s in e.sortiteVicentiAmbate)
                 {
                     lvi = new ListViewItem();
-                    lvi.Text = "Ambata";
-                    lvi.SubItems.Add(s.Data.ToShortDateString());
+                    lvi.Text = s.Data.ToShortDateString();
+                    lvi.SubItems.Add("Ambata");
                     lvi.SubItems.Add(s.NumeriBis.Key);
                     lvi.SubItems.Add(Consts.DictRuote[s.IdxRuota].Descrizione);
                     lvi.SubItems.Add(s.Colpi.ToString());

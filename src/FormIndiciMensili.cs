@@ -112,9 +112,6 @@ namespace LottoRevolution
 
         private void SettaParametri()
         {
-            // Counts are reset once per run, before any draw is examined.
-            _esiti.Clear();
-
             _analisi.idxStart = uC_SelezionaEstrazioneDal.IdxEstrazione;
             _analisi.idxEnd = uC_SelezionaEstrazioneAl.IdxEstrazione;
             // Items 1-14 map to the same position in the month. "Ultima" sits at index 14 and
@@ -215,6 +212,8 @@ namespace LottoRevolution
         private List<Numeri> CalcolaPrevisione(Int32 idxEstrazionePrevisione)
         {
             List<Sortita> listSortita = new List<Sortita>();
+            // Each forecast counts only its own look-back.
+            _esiti.Clear();
             // Looks back over the 18 draws before the examined one. Colpi records the distance, 1
             // for the draw just before and 18 for the furthest.
             for (int i = 1;i <= 18; i++)

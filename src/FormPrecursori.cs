@@ -97,7 +97,7 @@ namespace LottoRevolution
         MSUtilities.ListViewSorter _sorterUsciteEstratti = new MSUtilities.ListViewSorter(new Type[] { typeof(DateTime), typeof(string) });
 
         MSUtilities.ListViewSorter _sorterPrecursori = new MSUtilities.ListViewSorter(new Type[] { typeof(string), typeof(int) });
-        MSUtilities.ListViewSorter _sorterUscitePrecursori = new MSUtilities.ListViewSorter(new Type[] { typeof(string), typeof(string), typeof(DateTime), typeof(int) });
+        MSUtilities.ListViewSorter _sorterUscitePrecursori = new MSUtilities.ListViewSorter(new Type[] { typeof(DateTime), typeof(string), typeof(DateTime), typeof(int) });
         MSUtilities.ListViewSorter _sorterCopertura = new MSUtilities.ListViewSorter(new Type[] { typeof(string), typeof(int) });
 
         private System.ComponentModel.IContainer components = null;

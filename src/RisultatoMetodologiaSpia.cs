@@ -67,9 +67,9 @@ namespace LottoRevolution
                     if (!_numeriUsciti.Elementi.Contains(n))
                         ret += n.ToString("00") + ";";
                 }
-                // Drops the last character: the ';' after the last bracketed number, or the space
-                // before the bracket when every number came out, which yields "05;12;40;()".
-                if (ret.Length > 0) ret = ret.Substring(0, ret.Length - 1);
+                // Drops the ';' after the last bracketed number. When every number came out the
+                // brackets stay empty: "05;12;40; ()".
+                if (ret.EndsWith(";")) ret = ret.Substring(0, ret.Length - 1);
                 ret += ")";
                 return ret;
             }

@@ -56,9 +56,8 @@ namespace LottoRevolution
             Numeri num = new Numeri();
             num.Elementi.Add(numero);
             Dictionary<string, statisticaCombinazione> comb = new Dictionary<string, statisticaCombinazione>();
-            // This bound is clamped to Count, not Count-1, so unlike CalcolaStatistica the index
-            // can reach one past the last archive position.
-            for (int i = startIdxEstr; i <= Math.Min(endIdxEstr,statiche.archivio.Estrazioni.Count); i++)
+            // As in CalcolaStatistica, the end index is clamped to the last archive position.
+            for (int i = startIdxEstr; i <= Math.Min(endIdxEstr,statiche.archivio.Estrazioni.Count-1); i++)
             {
                 EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(i);
                 foreach(Ruota ruota in ruote){
