@@ -29,6 +29,7 @@ namespace LottoLibraryUI.UserControls
                 casella.Location = new Point(((n - 1) % 10) * 27, ((n - 1) / 10) * 30);
                 casella.Size = new Size(27, 30);
                 casella.Click += Casella_Click;
+                casella.CheckedChanged += delegate { casella.BackColor = casella.Checked ? Color.Gold : Color.Empty; };
                 _caselle[n] = casella;
                 Controls.Add(casella);
             }
