@@ -38,7 +38,7 @@ namespace LottoLibraryUI.UserControls
             _numero.Minimum = 1;
             _numero.Maximum = ultima;
             _numero.Minimum = Math.Max(1, Math.Min(numeroMinimo, ultima));
-            _numero.Value = Math.Max(_numero.Minimum, Math.Min(numeroEstrazione, ultima));
+            IdxEstrazione = numeroEstrazione - 1;
             MostraData();
         }
 
@@ -55,7 +55,7 @@ namespace LottoLibraryUI.UserControls
         {
             get
             {
-                EstrazioneData estrazione = _archivio == null ? null : _archivio.GetEstrazioneDiIndice(IdxEstrazione);
+                EstrazioneData estrazione = EstrazioneScelta();
                 return estrazione == null ? new DateTime(0) : estrazione.Data;
             }
             set
@@ -66,9 +66,14 @@ namespace LottoLibraryUI.UserControls
             }
         }
 
+        private EstrazioneData EstrazioneScelta()
+        {
+            return _archivio == null ? null : _archivio.GetEstrazioneDiIndice(IdxEstrazione);
+        }
+
         private void MostraData()
         {
-            EstrazioneData estrazione = _archivio == null ? null : _archivio.GetEstrazioneDiIndice(IdxEstrazione);
+            EstrazioneData estrazione = EstrazioneScelta();
             _data.Text = estrazione == null ? "" : estrazione.Data.ToShortDateString();
         }
     }
