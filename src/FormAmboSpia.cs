@@ -267,9 +267,10 @@ namespace LottoRevolution
             foreach (Sortita sortita in this._sortiteAmbiSpia)
             {
                 ListViewItem item = new ListViewItem(sortita.Data.ToShortDateString());
-                // The Name is the short date text. CaricaDettaglio finds the row through this key,
-                // so the format must match the one used there.
-                item.Name = sortita.Data.ToShortDateString();
+                // The Name is the short date text followed by the wheel index, so two spies of
+                // one date stay apart. CaricaDettaglio finds the row through this key, so the
+                // format must match the one used there.
+                item.Name = sortita.Data.ToShortDateString() + sortita.IdxRuota;
                 item.SubItems.Add(LottoLibraryDL.Consts.DictRuote[sortita.IdxRuota].DescrizioneCorta);
                 listViewSortiteAmboSpia.Items.Add(item);
             }
@@ -1037,12 +1038,12 @@ namespace LottoRevolution
                 //carica i tipoSortita e i tag
                 foreach (Sortita sortita in dictSortite.Keys)
                 {
-                    // The collection's string indexer returns the first item whose Name matches
-                    // the date text.
+                    // The collection's string indexer returns the item whose Name matches the
+                    // date text and wheel index of this spy.
                     ListViewItem itemKey = null;
 
                     //cerco l'item
-                    itemKey = listViewSortiteAmboSpia.Items[sortita.Data.ToShortDateString()];
+                    itemKey = listViewSortiteAmboSpia.Items[sortita.Data.ToShortDateString() + sortita.IdxRuota];
 
                     //salva i tag per le sortite della spia
                     List<Sortita> sortiteKey = null;
@@ -1069,8 +1070,13 @@ namespace LottoRevolution
                     }
                 }
                 //carica i risultati del numero selezionato per data
+                // Any selected date is cleared first, so selecting the first row always raises
+                // SelectedIndexChanged, which fills its detail.
                 if (this.listViewSortiteAmboSpia.Items.Count > 0)
+                {
+                    this.listViewSortiteAmboSpia.SelectedItems.Clear();
                     this.listViewSortiteAmboSpia.Items[0].Selected = true;
+                }
 
                 //classificazione sortite
                 foreach (List<Sortita> sorts in tipiSortita.Values)

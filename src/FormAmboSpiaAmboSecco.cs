@@ -351,10 +351,13 @@ namespace LottoRevolution
                         ls.Add(ss);
                     }                    
                 }
-                // Selecting the first date raises its SelectedIndexChanged and fills the per-date
-                // list.
+                // Any selected date is cleared first, so selecting the first date always raises
+                // its SelectedIndexChanged and fills the per-date list.
                 if (this.listViewSortiteAmboSpia.Items.Count > 0)
+                {
+                    this.listViewSortiteAmboSpia.SelectedItems.Clear();
                     this.listViewSortiteAmboSpia.Items[0].Selected = true;
+                }
                 foreach (List<Sortita> lss in dizClassificazioneSortite.Values)
                 {
                     // A list enters the dictionary only just before an item is added to it, so lss

@@ -698,22 +698,19 @@ namespace LottoRevolution
                         coperteMax.Clear();
 
                         _precursori.TryGetValue(key, out l);
-                        foreach (Sortita s in l.Keys)
+                        foreach (Sortita s2 in copia)
                         {
-                            foreach (Sortita s2 in copia)
+                            if (!s2.Coperta)
                             {
-                                if (!s2.Coperta)
+                                // Outcomes are matched by draw date, not by draw index or
+                                // wheel. Each still-uncovered outcome counts once, so an outcome
+                                // date that occurs on several wheels counts once per wheel, and
+                                // choosing a forerunner marks all of them covered.
+                                if (l.Keys.Any(s => s.Data == s2.Data))
                                 {
-                                    // Outcomes are matched by draw date, not by draw index or
-                                    // wheel. An outcome date that occurs on several wheels counts
-                                    // once per wheel, and choosing a forerunner marks all of them
-                                    // covered.
-                                    if (s.Data == s2.Data)
-                                    {
-                                        valida = true;
-                                        countCopertura++;
-                                        coperteMax.Add(s);
-                                    }
+                                    valida = true;
+                                    countCopertura++;
+                                    coperteMax.Add(s2);
                                 }
                             }
                         }

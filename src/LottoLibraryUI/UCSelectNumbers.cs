@@ -6,13 +6,15 @@ namespace LottoLibraryUI.UserControls
 {
     /// <summary>
     /// A grid of the numbers 1 to 90, ten a row, where the user picks at most the count given to
-    /// Startup. OnModified is raised on every change of the pick.
+    /// Startup. OnModified is raised on every change of the pick. The control keeps the size of its
+    /// grid, whatever size it is given, so it covers nothing placed below the grid.
     /// </summary>
     public class UCSelectNumbers : UserControl
     {
         public delegate void Modified();
         public event Modified OnModified;
 
+        private const int Lato = 27;
         private int _massimo = 90;
         private CheckBox[] _caselle = new CheckBox[91];
 
@@ -26,14 +28,15 @@ namespace LottoLibraryUI.UserControls
                 casella.Text = n.ToString();
                 casella.TextAlign = ContentAlignment.MiddleCenter;
                 casella.Margin = Padding.Empty;
-                casella.Location = new Point(((n - 1) % 10) * 27, ((n - 1) / 10) * 30);
-                casella.Size = new Size(27, 30);
+                casella.Location = new Point(((n - 1) % 10) * Lato, ((n - 1) / 10) * Lato);
+                casella.Size = new Size(Lato, Lato);
                 casella.Click += Casella_Click;
                 casella.CheckedChanged += delegate { casella.BackColor = casella.Checked ? Color.Gold : Color.Empty; };
                 _caselle[n] = casella;
                 Controls.Add(casella);
             }
-            Size = new Size(277, 276);
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
         }
 
         public void Startup(int massimo)

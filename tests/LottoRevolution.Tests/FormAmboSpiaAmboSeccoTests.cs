@@ -47,6 +47,20 @@ namespace LottoRevolution.Tests
         }
 
         [Fact]
+        public void UnAltroRisultatoMostraIlDettaglioDellaPrimaDataGiaScelta()
+        {
+            using (FormAmboSpiaAmboSecco form = Elabora())
+            {
+                ListView esiti = Archivio.Campo<ListView>(form, "listViewEsiti");
+                Archivio.Seleziona(esiti, "20;21;");
+                Archivio.Seleziona(esiti, "07;08;");
+                Assert.Equal(Archivio.Data(3).ToShortDateString(), Archivio.Campo<ListView>(form, "listViewSortiteAmboSpia").SelectedItems[0].Text);
+                Assert.Equal(new[] { Archivio.Data(5).ToShortDateString(), "Bari", "VINCITA", "02" },
+                    Archivio.Righe(Archivio.Campo<ListView>(form, "listViewSortitePerAmboSpia")).Single());
+            }
+        }
+
+        [Fact]
         public void LEsportazioneScriveParametriERisultati()
         {
             using (FormAmboSpiaAmboSecco form = Elabora())

@@ -52,6 +52,41 @@ namespace LottoRevolution.Tests
             }
         }
 
+        /// <summary>
+        /// The spy 1-2 comes out on Bari and on Milano at draw 3; 7 follows at draw 5 and 8 at
+        /// draw 6, on Bari. Choosing 7 after 8 shows the first spy's hits, and the Milano spy shows
+        /// its own.
+        /// </summary>
+        [Fact]
+        public void OgniAmboSpiaDellaStessaDataMostraLeSueSortite()
+        {
+            var archivio = Archivio.Riempitivo(20);
+            archivio[Tuple.Create(3, "BA")] = new[] { 1, 2, 61, 62, 63 };
+            archivio[Tuple.Create(3, "MI")] = new[] { 2, 1, 64, 65, 66 };
+            archivio[Tuple.Create(5, "BA")] = new[] { 7, 61, 62, 63, 64 };
+            archivio[Tuple.Create(6, "BA")] = new[] { 8, 61, 62, 63, 64 };
+            using (FormAmboSpia form = Archivio.Apri<FormAmboSpia>(archivio))
+            {
+                Archivio.Campo<UCSelectNumbers>(form, "ucSelectNumbers1").Numeri = new Numeri(new List<int> { 1, 2 });
+                Archivio.Campo<CheckedListBox>(form, "checkedListBoxRuote").SetItemChecked(4, true);
+                Archivio.Clic(form, "toolStripButtonElabora_Click");
+                ListView esiti = Archivio.Campo<ListView>(form, "listViewEsiti");
+                ListView spie = Archivio.Campo<ListView>(form, "listViewSortiteAmboSpia");
+                ListView dettaglio = Archivio.Campo<ListView>(form, "listViewSortitePerAmboSpia");
+                Assert.Equal(new[] { "07", "100", "02", "00" }, Archivio.Righe(esiti).Single(r => r[0] == "07"));
+
+                Archivio.Seleziona(esiti, "08");
+                Archivio.Seleziona(esiti, "07");
+                Assert.Same(spie.Items[0], spie.SelectedItems[0]);
+                Assert.Equal(Archivio.Data(5).ToShortDateString(), Archivio.Righe(dettaglio).Single()[0]);
+
+                spie.SelectedItems.Clear();
+                spie.Items[1].Selected = true;
+                Assert.Equal("MI", spie.Items[1].SubItems[1].Text);
+                Assert.Equal(Archivio.Data(5).ToShortDateString(), Archivio.Righe(dettaglio).Single()[0]);
+            }
+        }
+
         [Fact]
         public void LEsportazioneScriveRisultatiEDettaglioAncheSenzaEsito()
         {
