@@ -22,7 +22,17 @@ namespace LottoRevolution.Tests
             archivio[Tuple.Create(5, "BA")] = new[] { 7, 8, 9, 10, 61 };
             archivio[Tuple.Create(12, "BA")] = new[] { 9, 8, 7, 10, 62 };
             archivio[Tuple.Create(6, "BA")] = new[] { 11, 61, 62, 63, 64 };
+            return Elabora(archivio, tipoRicerca);
+        }
+
+        /// <summary>
+        /// Looks for what follows the spy 1-2 on Bari and on the spy wheels given besides Bari.
+        /// </summary>
+        private static FormAmboSpia Elabora(Dictionary<Tuple<int, string>, int[]> archivio, int tipoRicerca, params int[] ruoteSpia)
+        {
             FormAmboSpia form = Archivio.Apri<FormAmboSpia>(archivio);
+            foreach (int ruota in ruoteSpia)
+                Archivio.Campo<CheckedListBox>(form, "checkedListBoxRuote").SetItemChecked(ruota, true);
             Archivio.Campo<UCSelectNumbers>(form, "ucSelectNumbers1").Numeri = new Numeri(new List<int> { 1, 2 });
             Archivio.Campo<ComboBox>(form, "comboBoxTipoRicerca").SelectedIndex = tipoRicerca;
             Archivio.Clic(form, "toolStripButtonElabora_Click");
@@ -65,11 +75,8 @@ namespace LottoRevolution.Tests
             archivio[Tuple.Create(3, "MI")] = new[] { 2, 1, 64, 65, 66 };
             archivio[Tuple.Create(5, "BA")] = new[] { 7, 61, 62, 63, 64 };
             archivio[Tuple.Create(6, "BA")] = new[] { 8, 61, 62, 63, 64 };
-            using (FormAmboSpia form = Archivio.Apri<FormAmboSpia>(archivio))
+            using (FormAmboSpia form = Elabora(archivio, 0, 4))
             {
-                Archivio.Campo<UCSelectNumbers>(form, "ucSelectNumbers1").Numeri = new Numeri(new List<int> { 1, 2 });
-                Archivio.Campo<CheckedListBox>(form, "checkedListBoxRuote").SetItemChecked(4, true);
-                Archivio.Clic(form, "toolStripButtonElabora_Click");
                 ListView esiti = Archivio.Campo<ListView>(form, "listViewEsiti");
                 ListView spie = Archivio.Campo<ListView>(form, "listViewSortiteAmboSpia");
                 ListView dettaglio = Archivio.Campo<ListView>(form, "listViewSortitePerAmboSpia");
