@@ -1315,8 +1315,14 @@ namespace LottoRevolution
             html += "</tr>";
             html += "</body></head></html>";
 
-            sw.WriteLine(html);
-            sw.Close();
+            try
+            {
+                sw.WriteLine(html);
+            }
+            finally
+            {
+                sw.Close();
+            }
         }
 
         private void checkBoxRuote_CheckedChanged(object sender, EventArgs e)

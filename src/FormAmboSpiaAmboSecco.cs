@@ -566,9 +566,14 @@ namespace LottoRevolution
             row += "</tr>";
 			row += "</body></head></html>";
 			
-			sw.WriteLine(row);
-			
-			sw.Close();
+			try
+			{
+				sw.WriteLine(row);
+			}
+			finally
+			{
+				sw.Close();
+			}
 
 		}
 		private void toolStripButtonElabora_Click(object sender, EventArgs e)

@@ -495,8 +495,14 @@ namespace LottoRevolution
             strHtml += "</td>";
             strHtml += "</tr>";
             strHtml += "</body></head></html>";
-            outF.WriteLine(strHtml);
-            outF.Close();
+            try
+            {
+                outF.WriteLine(strHtml);
+            }
+            finally
+            {
+                outF.Close();
+            }
         }
         private void checkBoxRuote_CheckedChanged(object sender, EventArgs e)
         {

@@ -1144,8 +1144,14 @@ namespace LottoRevolution
             outString += "</tr>";
 
             outString += "</body></head></html>";
-            sw.WriteLine(outString);
-            sw.Close();
+            try
+            {
+                sw.WriteLine(outString);
+            }
+            finally
+            {
+                sw.Close();
+            }
         }
 
         private void toolStripButton1_Click(object sender, EventArgs e)
