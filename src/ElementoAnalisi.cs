@@ -16,9 +16,9 @@ namespace LottoRevolution
         public Sortita sortita;
         public int calcolato;
         public int vertibile;
-        public List<Sortita> sortiteVicentiAmbo;
-        public List<Sortita> sortiteVicentiAmbetti;
-        public List<Sortita> sortiteVicentiAmbate;
+        public List<Sortita> sortiteVincentiAmbo;
+        public List<Sortita> sortiteVincentiAmbetti;
+        public List<Sortita> sortiteVincentiAmbate;
         public TipoElemento tipoElemento;
 
         public bool Ambetto;
@@ -40,9 +40,9 @@ namespace LottoRevolution
         /// </summary>
         public ElementoAnalisi()
         {
-            sortiteVicentiAmbo = new List<Sortita>();
-            sortiteVicentiAmbetti = new List<Sortita>();
-            sortiteVicentiAmbate = new List<Sortita>();
+            sortiteVincentiAmbo = new List<Sortita>();
+            sortiteVincentiAmbetti = new List<Sortita>();
+            sortiteVincentiAmbate = new List<Sortita>();
             Ambetto = false;
             ambi = 0;
             ambate = 0;

@@ -79,7 +79,7 @@ namespace LottoRevolution
             this.listViewEsiti.ListViewItemSorter = this._sorter;
 
             //imposta il primo valore delle estrazioni
-            this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UsertStartIdxEstr - 1;
+            this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UserStartIdxEstr - 1;
 
             // Index 0 means every month. Index i, from 1 to 12, is compared directly with
             // DateTime.Month in ElaboraNumeriSpia, so the month names must stay in calendar order

@@ -41,7 +41,7 @@ namespace LottoRevolution
 			this.numericUpDownColpiDaAnalizzare.Maximum = 15;
 			this.numericUpDownColpiDaAnalizzare.Value = 5;
 			this.listViewEsiti.ListViewItemSorter = _sorter;
-			this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UsertStartIdxEstr - 1;
+			this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UserStartIdxEstr - 1;
 			this.comboBoxFigure.Items.Add("-- Seleziona una figura --");
 			foreach (Figura figura in statiche.Figure.ListaFigure)
 				this.comboBoxFigure.Items.Add(figura);
@@ -103,8 +103,8 @@ namespace LottoRevolution
 		}
 		private void ElaboraNumeriSpia()
 		{
-            int Idx1 = this.uC_SelezionaEstrazioneDal.IdxEstrazione;
-            int Idx2 = this.uC_SelezionaEstrazioneAl.IdxEstrazione;
+            int idxStart = this.uC_SelezionaEstrazioneDal.IdxEstrazione;
+            int idxEnd = this.uC_SelezionaEstrazioneAl.IdxEstrazione;
             int idxRuota = comboBoxRuota.SelectedIndex;
             Numeri numeri = new Numeri();
             numeri.Elementi.AddRange(this.ucSelectNumbers1.Numeri.Elementi);
@@ -113,11 +113,11 @@ namespace LottoRevolution
             this._sortiteAmbiSpia.Clear();
             this.toolStripStatusLabel1.Text = "Calcolo ambi spia...";
             // The bar's range is the draw index range, so Value = i stays within bounds.
-            toolStripProgressBar1.Minimum = Idx1;
-			toolStripProgressBar1.Maximum = Idx2;
+            toolStripProgressBar1.Minimum = idxStart;
+			toolStripProgressBar1.Maximum = idxEnd;
 			this.Refresh();
 
-			for (int i = Idx1; i <= Idx2; i++)
+			for (int i = idxStart; i <= idxEnd; i++)
             {
                 toolStripProgressBar1.Value = i;
                 toolStrip1.Refresh();                
@@ -144,7 +144,7 @@ namespace LottoRevolution
                             s.IdxEstrazione = i;
                             // Colpi here counts draws from the start of the range, not from the
                             // previous occurrence.
-                            s.Colpi = i - Idx1;
+                            s.Colpi = i - idxStart;
                             this._sortiteAmbiSpia.Add(s);
                         }
                     }
@@ -158,7 +158,7 @@ namespace LottoRevolution
                     _sortiteAmbiSpia.RemoveAt(0);
             }
             this.toolStripStatusLabel1.Text = "Pronto";
-            this.toolStripProgressBar1.Value = Idx2;
+            this.toolStripProgressBar1.Value = idxEnd;
             this.toolStrip1.Refresh();
             this.Refresh();
             foreach(Sortita s in _sortiteAmbiSpia)
@@ -173,27 +173,27 @@ namespace LottoRevolution
 		}
         private void CercaAmbi()
         {
-            int Colpi = (int)this.numericUpDownColpiDaAnalizzare.Value;
-			Dictionary<Sortita, List<Sortita>> dizESitiPerCombinazione = null;
+            int numeroColpi = (int)this.numericUpDownColpiDaAnalizzare.Value;
+			Dictionary<Sortita, List<Sortita>> dizEsitiPerCombinazione = null;
 			int maxIdxEstrazione = 0;
         	toolStripStatusLabel1.Text = "Calcolo ambi...";
         	toolStripProgressBar1.Minimum = 0;
         	toolStripProgressBar1.Maximum = _sortiteAmbiSpia.Count;
         	toolStripProgressBar1.Value = 0;
         	this.Refresh();
-        	foreach(Sortita sortita_spia in _sortiteAmbiSpia){
+        	foreach(Sortita sortitaSpia in _sortiteAmbiSpia){
         		toolStripProgressBar1.Value ++;
 				toolStrip1.Refresh();
-				// The window is the Colpi draws after the spy occurrence. For example, a spy at
+				// The window is the numeroColpi draws after the spy occurrence. For example, a spy at
 				// index 100 with 5 colpi checks 101 to 105. With the archive locked and the final
 				// draw at 103, only 101 to 103 are checked. Unlocked, the window may read past the
 				// selected range up to the last archive index.
 				if (this.checkBoxBloccaArchivio.Checked)
-				    maxIdxEstrazione = Math.Min(sortita_spia.IdxEstrazione + Colpi, this.uC_SelezionaEstrazioneAl.IdxEstrazione);
+				    maxIdxEstrazione = Math.Min(sortitaSpia.IdxEstrazione + numeroColpi, this.uC_SelezionaEstrazioneAl.IdxEstrazione);
 				else
-				    maxIdxEstrazione = Math.Min(sortita_spia.IdxEstrazione + Colpi, statiche.archivio.Estrazioni.Count - 1);
+				    maxIdxEstrazione = Math.Min(sortitaSpia.IdxEstrazione + numeroColpi, statiche.archivio.Estrazioni.Count - 1);
 				
-        		for(int idxEstr = sortita_spia.IdxEstrazione + 1; idxEstr <= maxIdxEstrazione; idxEstr++)
+        		for(int idxEstr = sortitaSpia.IdxEstrazione + 1; idxEstr <= maxIdxEstrazione; idxEstr++)
         		{
         			EstrazioneData estr = statiche.archivio.GetEstrazioneDiIndice(idxEstr);
         			// Hits are searched on every wheel, not only on the spy's wheel.
@@ -205,7 +205,7 @@ namespace LottoRevolution
         					Sortita s = new Sortita();
         					// Colpi counts draws after the spy occurrence, starting at 1 for the
         					// first following draw.
-        					s.Colpi = idxEstr - sortita_spia.IdxEstrazione;
+        					s.Colpi = idxEstr - sortitaSpia.IdxEstrazione;
         					s.Data = estr.Data;
         					s.IdxEstrazione = idxEstr;
         					s.IdxRuota = idxRuota;
@@ -219,21 +219,21 @@ namespace LottoRevolution
                                 // TryGetValue sets the out value to null on a miss, so the null
                                 // check below works even though the variable still holds the
                                 // previous pair's dictionary.
-                                this._esiti.TryGetValue(num.Key, out dizESitiPerCombinazione);
-                                if(dizESitiPerCombinazione == null)
+                                this._esiti.TryGetValue(num.Key, out dizEsitiPerCombinazione);
+                                if(dizEsitiPerCombinazione == null)
                                 {
-                                    dizESitiPerCombinazione = new Dictionary<Sortita, List<Sortita>>();
-                                    this._esiti.Add(num.Key, dizESitiPerCombinazione);
+                                    dizEsitiPerCombinazione = new Dictionary<Sortita, List<Sortita>>();
+                                    this._esiti.Add(num.Key, dizEsitiPerCombinazione);
                                     lstSortiteEsiti = new List<Sortita>();
-                                    dizESitiPerCombinazione.Add(sortita_spia, lstSortiteEsiti);
+                                    dizEsitiPerCombinazione.Add(sortitaSpia, lstSortiteEsiti);
                                 }
                                 else
                                 {
-                                    dizESitiPerCombinazione.TryGetValue(sortita_spia, out lstSortiteEsiti);
+                                    dizEsitiPerCombinazione.TryGetValue(sortitaSpia, out lstSortiteEsiti);
                                     if(lstSortiteEsiti == null)
                                     {
                                         lstSortiteEsiti = new List<Sortita>();
-                                        dizESitiPerCombinazione.Add(sortita_spia, lstSortiteEsiti);
+                                        dizEsitiPerCombinazione.Add(sortitaSpia, lstSortiteEsiti);
                                     }
                                 }
                                 // The same Sortita instance is appended for every pair in this
@@ -331,11 +331,11 @@ namespace LottoRevolution
                     item.Tag = null;
                 foreach (Sortita sort in tag.Keys)
                 {
-                    ListViewItem iSA = null;
-                    iSA = this.listViewSortiteAmboSpia.Items[sort.Data.ToShortDateString()];
+                    ListViewItem itemSpia = null;
+                    itemSpia = this.listViewSortiteAmboSpia.Items[sort.Data.ToShortDateString()];
                     List<Sortita> lstSort = null;
                     tag.TryGetValue(sort, out lstSort);
-                    iSA.Tag = lstSort;
+                    itemSpia.Tag = lstSort;
                     List<Sortita> ls;
                     // foreach takes its enumerator from this list once, so reusing ls inside the
                     // loop as the classification bucket does not change what is iterated.

@@ -37,7 +37,7 @@ namespace LottoRevolution
             numericUpDownColpiDaAnalizzare.Value = (decimal)5;
             // This overrides the index given to Startup just above, so it must come after that
             // call.
-            uC_SelezionaEstrazioneDal.IdxEstrazione = (statiche.UsertStartIdxEstr - 1);
+            uC_SelezionaEstrazioneDal.IdxEstrazione = (statiche.UserStartIdxEstr - 1);
             this.listViewStatRuote.ListViewItemSorter = _sorter; 
             this.comboBoxFigure.Items.Add("-- Seleziona una figura --");
             foreach (Figura f in statiche.Figure.ListaFigure) this.comboBoxFigure.Items.Add(f);
@@ -185,7 +185,7 @@ namespace LottoRevolution
                                         risultato.DataEstrazioneRiferimento = e.Data;
                                         risultato.Colpo= j - i;
                                         risultato.DataColpo = e2.Data;
-                                        risultato.NumeriUscitiS.Elementi.AddRange(num.Elementi);
+                                        risultato.NumeriUsciti.Elementi.AddRange(num.Elementi);
                                         risultato.NumeriEstrazione.Elementi.AddRange(eRuota.Numeri.Elementi);
                                         risultato.IndiceRuota = r;
                                         resultList.Risultati.Add(risultato);
@@ -512,7 +512,7 @@ namespace LottoRevolution
 
         private void listViewStatRuote_ColumnClick(object sender, ColumnClickEventArgs e)
         {
-            this._sorter.TheListBeingSortered = 1;
+            this._sorter.TheListBeingSorted = 1;
             if (e.Column == _sorter.SortColumn)
             {
                 // Reverse the current sort direction for this column.

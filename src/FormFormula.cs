@@ -86,7 +86,7 @@ namespace LottoRevolution
 
             uC_SelezionaEstrazioneDal.Startup(statiche.archivio, 1, 1);
             uC_SelezionaEstrazioneAl.Startup(statiche.archivio, statiche.archivio.NumeroEstrazioni, 1);
-            uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UsertStartIdxEstr - 1;
+            uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UserStartIdxEstr - 1;
 
             comboBoxFormulaOperatore.Items.Add("=");
             comboBoxFormulaOperatore.Items.Add(">=");
@@ -238,7 +238,7 @@ namespace LottoRevolution
 
                             if (wCond)
                             {
-                                int _giocoCalcNum = 0;
+                                int giocoCalcNum = 0;
 
                                 // Index 0 is "Sottratto" and index 1 is "Sommato", matching the
                                 // order of the items added in PrepareForm. This value is read from
@@ -250,21 +250,21 @@ namespace LottoRevolution
                                         // For example, 12 and 30 with multiplier 2 pass (12+30)*2
                                         // = 84 to Modulo90. The largest input is (90+90)*7 = 1260,
                                         // with numbers up to 90 and the multiplier capped at 7.
-                                        _giocoCalcNum = statUtilities.Modulo90((giocNumeroUno + giocNumeroDue) * _giocoMoltiplicatore);
+                                        giocoCalcNum = statUtilities.Modulo90((giocNumeroUno + giocNumeroDue) * _giocoMoltiplicatore);
                                         break;
                                     case 0://Sottratto
                                         // Math.Abs makes the order of the two numbers irrelevant.
                                         // For example, 12 and 30 with multiplier 2 give |30-12|*2
                                         // = 36 before Modulo90, and equal numbers pass 0.
-                                        _giocoCalcNum = statUtilities.Modulo90(Math.Abs(giocNumeroDue - giocNumeroUno) * _giocoMoltiplicatore);
+                                        giocoCalcNum = statUtilities.Modulo90(Math.Abs(giocNumeroDue - giocNumeroUno) * _giocoMoltiplicatore);
                                         break;
                                 }
 
-                                int _giocoVertt = statUtilities.GetVertibile(_giocoCalcNum);
+                                int giocoVertibile = statUtilities.GetVertibile(giocoCalcNum);
 
                                 //Memorizzo
 
-                                if (_giocoCalcNum != _giocoVertt)
+                                if (giocoCalcNum != giocoVertibile)
                                 {
                                     ElementoAnalisi elem = new ElementoAnalisi();
                                     elem.sortita = new Sortita();
@@ -276,8 +276,8 @@ namespace LottoRevolution
                                     // numbers.
                                     elem.numero1 = condNumeroUno;
                                     elem.numero2 = condNumeroDue;
-                                    elem.calcolato = _giocoCalcNum;
-                                    elem.vertibile = _giocoVertt;
+                                    elem.calcolato = giocoCalcNum;
+                                    elem.vertibile = giocoVertibile;
                                     elem.tipoElemento = TipoElemento.ambo;
                                     _elementiAnalisi.Add(elem);
                                 }
@@ -314,7 +314,7 @@ namespace LottoRevolution
                 lvi.SubItems.Add(ele.calcolato.ToString());
                 lvi.SubItems.Add(ele.vertibile.ToString());
                 // An element with no hit of any kind shows "-" instead of three zeros.
-                if (ele.sortiteVicentiAmbo.Count == 0 && ele.sortiteVicentiAmbetti.Count == 0 && ele.sortiteVicentiAmbate.Count == 0)
+                if (ele.sortiteVincentiAmbo.Count == 0 && ele.sortiteVincentiAmbetti.Count == 0 && ele.sortiteVincentiAmbate.Count == 0)
                 {
                     lvi.SubItems.Add("-");
                     lvi.SubItems.Add("-");
@@ -322,9 +322,9 @@ namespace LottoRevolution
                 }
                 else
                 {
-                    lvi.SubItems.Add(ele.sortiteVicentiAmbo.Count.ToString());
-                    lvi.SubItems.Add(ele.sortiteVicentiAmbetti.Count.ToString());
-                    lvi.SubItems.Add(ele.sortiteVicentiAmbate.Count.ToString());
+                    lvi.SubItems.Add(ele.sortiteVincentiAmbo.Count.ToString());
+                    lvi.SubItems.Add(ele.sortiteVincentiAmbetti.Count.ToString());
+                    lvi.SubItems.Add(ele.sortiteVincentiAmbate.Count.ToString());
                 }
                 listViewEleAnalisi.Items.Add(lvi);
             }
@@ -406,7 +406,7 @@ namespace LottoRevolution
                                                 wSort.Numeri.Elementi.AddRange(elem.INumeri.Elementi);
                                                 wSort.TipoSortita = TipoSortita.Ambo;
                                                 wSort.NumeriBis = new Numeri(elem.INumeri.Elementi);
-                                                elem.sortiteVicentiAmbo.Add(wSort);
+                                                elem.sortiteVincentiAmbo.Add(wSort);
                                                 elem.ambi++;
 
                                                 wSortita = true;
@@ -430,7 +430,7 @@ namespace LottoRevolution
                                                 wSort.TipoSortita = TipoSortita.Ambata;
                                                 wSort.NumeriBis = new Numeri();
                                                 wSort.NumeriBis.Elementi.Add(elem.calcolato);
-                                                elem.sortiteVicentiAmbate.Add(wSort);
+                                                elem.sortiteVincentiAmbate.Add(wSort);
                                                 elem.ambate++;
                                                 wSortita = true;
 
@@ -450,16 +450,16 @@ namespace LottoRevolution
                                                 wSort.TipoSortita = TipoSortita.Ambata;
                                                 wSort.NumeriBis = new Numeri();
                                                 wSort.NumeriBis.Elementi.Add(elem.vertibile);
-                                                elem.sortiteVicentiAmbate.Add(wSort);
+                                                elem.sortiteVincentiAmbate.Add(wSort);
                                                 elem.ambate++;
                                                 wSortita = true;
                                             }
                                             //se trovo ambetto
-                                            List<Numeri> _ambettiSortita = utility.GetAmbetti(elem.INumeri);
+                                            List<Numeri> ambettiSortita = utility.GetAmbetti(elem.INumeri);
                                             // Every ambetto that matches is added, so a single
                                             // draw can add several ambetti as well as an ambo and
                                             // ambate.
-                                            foreach (Numeri ambettoSortita in _ambettiSortita)
+                                            foreach (Numeri ambettoSortita in ambettiSortita)
                                             {
                                                 Numeri ambettoSortitaOrd = new Numeri(ambettoSortita.Elementi);
                                                 if (erGioco.Numeri.Contains(ambettoSortitaOrd))
@@ -475,7 +475,7 @@ namespace LottoRevolution
                                                     wSort.Numeri.Elementi.Add(elem.numero2);
                                                     wSort.TipoSortita = TipoSortita.Ambo;
                                                     wSort.NumeriBis = new Numeri(ambettoSortitaOrd.Elementi);
-                                                    elem.sortiteVicentiAmbetti.Add(wSort);
+                                                    elem.sortiteVincentiAmbetti.Add(wSort);
                                                     elem.ambetti++;
                                                     wSortita = true;
                                                 }
@@ -546,31 +546,31 @@ namespace LottoRevolution
 
                 var eleSelezionato = listViewEleAnalisi.SelectedItems[0].Tag as ElementoAnalisi;
 
-                Dictionary<string, statisticaCombinazione> _dictCalcolatoAbb =
+                Dictionary<string, statisticaCombinazione> dictCalcolatoAbb =
                     statUtilities.CalcolaAmbiAbbinati(1, eleSelezionato.sortita.IdxEstrazione, ruoteGioco, eleSelezionato.calcolato);
 
                 ListViewItem lvi = null;
 
-                List<KeyValuePair<string, statisticaCombinazione>> myList = _dictCalcolatoAbb.ToList();
+                List<KeyValuePair<string, statisticaCombinazione>> abbinamentiCalcolato = dictCalcolatoAbb.ToList();
                 // Negating CompareTo sorts by descending Frequenza. List.Sort is not stable, so
                 // the order among equal frequencies is not fixed.
-                myList.Sort((pair1, pair2) => -pair1.Value.Frequenza.CompareTo(pair2.Value.Frequenza));
+                abbinamentiCalcolato.Sort((pair1, pair2) => -pair1.Value.Frequenza.CompareTo(pair2.Value.Frequenza));
 
-                Dictionary<string, statisticaCombinazione> _dictVertibileAbb =
+                Dictionary<string, statisticaCombinazione> dictVertibileAbb =
                    statUtilities.CalcolaAmbiAbbinati(1, eleSelezionato.sortita.IdxEstrazione, ruoteGioco, eleSelezionato.vertibile);
 
-                List<KeyValuePair<string, statisticaCombinazione>> myList2 = _dictVertibileAbb.ToList();
-                myList2.Sort((pair1, pair2) => -pair1.Value.Frequenza.CompareTo(pair2.Value.Frequenza));
+                List<KeyValuePair<string, statisticaCombinazione>> abbinamentiVertibile = dictVertibileAbb.ToList();
+                abbinamentiVertibile.Sort((pair1, pair2) => -pair1.Value.Frequenza.CompareTo(pair2.Value.Frequenza));
 
 
                 // Shows at most the number of partners chosen in numericUpDownAbbinamenti, and
                 // fewer when the dictionary holds fewer entries.
                 for (int i = 1; i <= numericUpDownAbbinamenti.Value; i++)
                 {
-                    if (myList.Count >= i)
+                    if (abbinamentiCalcolato.Count >= i)
                     {
                         lvi = new ListViewItem();
-                        statisticaCombinazione statCC = (statisticaCombinazione)myList[i - 1].Value;
+                        statisticaCombinazione statCC = (statisticaCombinazione)abbinamentiCalcolato[i - 1].Value;
                         lvi.Text = statCC.Numeri();
                         listViewAbbinamentiCalc.Items.Add(lvi);
                     }
@@ -579,10 +579,10 @@ namespace LottoRevolution
                 
                 for (int i = 1; i <= numericUpDownAbbinamenti.Value; i++)
                 {
-                    if (myList2.Count >= i)
+                    if (abbinamentiVertibile.Count >= i)
                     {
                         lvi = new ListViewItem();
-                        statisticaCombinazione statVV = (statisticaCombinazione)myList2[i - 1].Value;
+                        statisticaCombinazione statVV = (statisticaCombinazione)abbinamentiVertibile[i - 1].Value;
                         lvi.Text =  statVV.Numeri();
                         listViewAbbinamentiVert.Items.Add(lvi);
                     }
@@ -601,7 +601,7 @@ namespace LottoRevolution
                 ElementoAnalisi e = (ElementoAnalisi)listViewEleAnalisi.SelectedItems[0].Tag;
                 ListViewItem lvi = null;
 
-                foreach (Sortita s in e.sortiteVicentiAmbo)
+                foreach (Sortita s in e.sortiteVincentiAmbo)
                 {
                     lvi = new ListViewItem();
                     lvi.Text = s.Data.ToShortDateString();
@@ -613,7 +613,7 @@ namespace LottoRevolution
 
                 }
 
-                foreach (Sortita s in e.sortiteVicentiAmbetti)
+                foreach (Sortita s in e.sortiteVincentiAmbetti)
                 {
                     lvi = new ListViewItem();
                     lvi.Text = s.Data.ToShortDateString();
@@ -624,7 +624,7 @@ namespace LottoRevolution
                     listViewDettaglioSortite.Items.Add(lvi);
                 }
 
-                foreach (Sortita s in e.sortiteVicentiAmbate)
+                foreach (Sortita s in e.sortiteVincentiAmbate)
                 {
                     lvi = new ListViewItem();
                     lvi.Text = s.Data.ToShortDateString();

@@ -139,25 +139,25 @@ namespace LottoRevolution
 
         private void Elabora()
         {
-            List<Int32> idxEstraiesame = new List<Int32>();
+            List<Int32> idxEstrazioniDaEsaminare = new List<Int32>();
             for(Int32 idxEstrazione = _analisi.idxStart; idxEstrazione <= _analisi.idxEnd; idxEstrazione++)
             {
                 EstrazioneData estrazione = statiche.archivio.GetEstrazioneDiIndice(idxEstrazione);
                 if (estrazione != null)
                     if (estrazione.IndiceNelMese == _analisi.idxMensile
                         || (_analisi.idxMensile == 15 && estrazione.UltimaDelMese))
-                        idxEstraiesame.Add(idxEstrazione);
+                        idxEstrazioniDaEsaminare.Add(idxEstrazione);
             }
 
             // Zero keeps every matching draw. Otherwise the list is in ascending index order, so
             // dropping from the front keeps the N most recent.
             if (numericUpDownUltimiCasi.Value > 0)
             {
-                while (idxEstraiesame.Count > numericUpDownUltimiCasi.Value)
-                    idxEstraiesame.RemoveAt(0);
+                while (idxEstrazioniDaEsaminare.Count > numericUpDownUltimiCasi.Value)
+                    idxEstrazioniDaEsaminare.RemoveAt(0);
             }
             Engine20 engine20 = new Engine20(statiche.archivio);
-            foreach (Int32 idxEstrazione in idxEstraiesame)
+            foreach (Int32 idxEstrazione in idxEstrazioniDaEsaminare)
             {
                 List<Numeri> prevision = this.CalcolaPrevisione(idxEstrazione);
                 EstrazioneData estrazioneDaEsaminare = statiche.archivio.GetEstrazioneDiIndice(idxEstrazione);

@@ -157,7 +157,7 @@ namespace LottoRevolution
             this.listViewEstratti.ListViewItemSorter = _sorter;
 
             // This replaces the starting draw set by Startup just above.
-            this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UsertStartIdxEstr - 1;
+            this.uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UserStartIdxEstr - 1;
 
             // "--Tutti--" sits at index 0 so that indices 1 to 12 equal the calendar month numbers
             // compared with Data.Month in CalcolaEstratti.

@@ -33,6 +33,6 @@ namespace LottoRevolution
             Order = SortOrder.None;
         }
 
-        public int TheListBeingSortered { get; set; }
+        public int TheListBeingSorted { get; set; }
     }
 }

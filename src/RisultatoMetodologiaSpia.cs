@@ -26,7 +26,7 @@ namespace LottoRevolution
             set { _dataEstrazioneRiferimento = value; }
         }
 
-        public Numeri NumeriUscitiS
+        public Numeri NumeriUsciti
         {
             get { return _numeriUsciti; }
             set { _numeriUsciti = value; }
@@ -51,7 +51,7 @@ namespace LottoRevolution
 
         public string UscitiSuEstrazione
         {
-            // Numbers of the draw that also appear in NumeriUscitiS come first, then the rest
+            // Numbers of the draw that also appear in NumeriUsciti come first, then the rest
             // inside brackets, each written with two digits. Example: draw 5,12,40 with 12 out
             // gives "12; (05;40)".
             get {

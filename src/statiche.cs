@@ -37,7 +37,7 @@ namespace LottoRevolution
         /// <summary>
         /// Index of the first draw used as the starting point, 1 by default.
         /// </summary>
-        public static int UsertStartIdxEstr = 1;
+        public static int UserStartIdxEstr = 1;
         public static SaveFileDialog SalvaFileHtml = new SaveFileDialog();
         public static string ResourcesPath = "";
         public static string ExecutionPath = "";

@@ -92,9 +92,9 @@ namespace LottoRevolution.Tests
         {
             RisultatoMetodologiaSpia risultato = new RisultatoMetodologiaSpia();
             risultato.NumeriEstrazione.Elementi.AddRange(new[] { 5, 12, 40 });
-            risultato.NumeriUscitiS.Elementi.Add(12);
+            risultato.NumeriUsciti.Elementi.Add(12);
             Assert.Equal("12; (05;40)", risultato.UscitiSuEstrazione);
-            risultato.NumeriUscitiS.Elementi.AddRange(new[] { 5, 40 });
+            risultato.NumeriUsciti.Elementi.AddRange(new[] { 5, 40 });
             Assert.Equal("05;12;40; ()", risultato.UscitiSuEstrazione);
         }
     }
