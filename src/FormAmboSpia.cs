@@ -255,7 +255,7 @@ namespace LottoRevolution
                 // Zero means no limit. Otherwise the oldest occurrences are removed until only the
                 // requested number of latest ones remain. Example: 12 found, limit 5, leaves the
                 // last 5.
-                while ((decimal)this._sortiteAmbiSpia.Count > this.numericUpDownUltimeSortiteSpia.Value)
+                while (this._sortiteAmbiSpia.Count > this.numericUpDownUltimeSortiteSpia.Value)
                     this._sortiteAmbiSpia.RemoveAt(0);
             }
 
@@ -957,13 +957,13 @@ namespace LottoRevolution
             {
                 Dictionary<Sortita, List<Sortita>> dictSortite = null;
                 // The key comes from Keys, so the lookup always succeeds.
-                this._esiti.TryGetValue(numeri.ToString(), out dictSortite);
+                this._esiti.TryGetValue(numeri, out dictSortite);
                 // The hit rate is the share of spy occurrences with at least one hit for this key,
                 // rounded to two decimals and then scaled. Example: 3 positive of 7 spies gives
                 // 0.4285…, rounded to 0.43, shown as 43. _esiti is filled only while walking the
                 // spies, so when there are no spies this loop never runs and the division never
                 // sees zero.
-                decimal percentuale = (decimal)Math.Round((decimal)dictSortite.Count / (decimal)this._sortiteAmbiSpia.Count, 2) * 100;
+                decimal percentuale = Math.Round((decimal)dictSortite.Count / this._sortiteAmbiSpia.Count, 2) * 100;
                 sortite.Clear();
                 foreach (List<Sortita> list in dictSortite.Values)
                 {
@@ -1040,10 +1040,8 @@ namespace LottoRevolution
                 {
                     // The collection's string indexer returns the item whose Name matches the
                     // date text and wheel index of this spy.
-                    ListViewItem itemKey = null;
-
                     //cerco l'item
-                    itemKey = listViewSortiteAmboSpia.Items[sortita.Data.ToShortDateString() + sortita.IdxRuota];
+                    ListViewItem itemKey = listViewSortiteAmboSpia.Items[sortita.Data.ToShortDateString() + sortita.IdxRuota];
 
                     //salva i tag per le sortite della spia
                     List<Sortita> sortiteKey = null;
@@ -1054,10 +1052,8 @@ namespace LottoRevolution
 
 
                     //classifica gli esiti vincenti
-                    List<Sortita> sortiteKey2 = null;
-                    dictSortite.TryGetValue(sortita, out sortiteKey2);
                     // Every hit is added, so Ripetizioni counts hits of each type, not spies.
-                    foreach (Sortita s in sortiteKey2)
+                    foreach (Sortita s in sortiteKey)
                     {
                         List<Sortita> sortitePerTipo = null;
                         tipiSortita.TryGetValue(s.TipoSortita, out sortitePerTipo);

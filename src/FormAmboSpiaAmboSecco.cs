@@ -249,7 +249,6 @@ namespace LottoRevolution
 			toolStripProgressBar1.Value = 0;
 			toolStripStatusLabel1.Text = "Pronto";
 			this.Refresh();
-			return;
         }
         
         private void MostraEsiti()
@@ -263,12 +262,12 @@ namespace LottoRevolution
             foreach (string key in this._esiti.Keys)
             {
                 Dictionary<Sortita, List<Sortita>> dizEsitiPerCombinazione = null;
-                this._esiti.TryGetValue(key.ToString(), out dizEsitiPerCombinazione);
+                this._esiti.TryGetValue(key, out dizEsitiPerCombinazione);
                 // Share of spy occurrences followed by this pair at least once in their window.
                 // Rounding to two decimals before multiplying gives a whole number: 7 of 9 is
                 // 0.777..., rounded to 0.78, shown as 78. The divisor is never zero here, because
                 // _esiti only gains keys inside the loop over _sortiteAmbiSpia.
-                decimal perc = Math.Round(((decimal)dizEsitiPerCombinazione.Count / (decimal)this._sortiteAmbiSpia.Count), 2) * 100;
+                decimal perc = Math.Round((decimal)dizEsitiPerCombinazione.Count / this._sortiteAmbiSpia.Count, 2) * 100;
                 result.Clear();
                 foreach(List<Sortita> li in dizEsitiPerCombinazione.Values)
                 {
@@ -331,16 +330,12 @@ namespace LottoRevolution
                     item.Tag = null;
                 foreach (Sortita sort in tag.Keys)
                 {
-                    ListViewItem itemSpia = null;
-                    itemSpia = this.listViewSortiteAmboSpia.Items[sort.Data.ToShortDateString()];
+                    ListViewItem itemSpia = this.listViewSortiteAmboSpia.Items[sort.Data.ToShortDateString()];
                     List<Sortita> lstSort = null;
                     tag.TryGetValue(sort, out lstSort);
                     itemSpia.Tag = lstSort;
                     List<Sortita> ls;
-                    // foreach takes its enumerator from this list once, so reusing ls inside the
-                    // loop as the classification bucket does not change what is iterated.
-                    tag.TryGetValue(sort, out ls);
-                    foreach (Sortita ss in ls)
+                    foreach (Sortita ss in lstSort)
                     {
                         dizClassificazioneSortite.TryGetValue(ss.TipoSortita, out ls);
                         if (ls == null)

@@ -29,15 +29,13 @@ namespace LottoRevolution
             uC_SelezionaEstrazioneDal.Startup(statiche.archivio, 1, 1);
             uC_SelezionaEstrazioneAl.Startup(statiche.archivio, statiche.archivio.NumeroEstrazioni, 1);
             numericUpDownColpiDaAnalizzare.Minimum = 1;
-            numericUpDownColpiDaAnalizzare.Maximum = 10;
-            numericUpDownColpiDaAnalizzare.Minimum = 1;
             numericUpDownColpiDaAnalizzare.Maximum = 15;
-            // NumericUpDown throws if Value is outside Minimum..Maximum, so the bounds (final
-            // range 1 to 15) are set first.
-            numericUpDownColpiDaAnalizzare.Value = (decimal)5;
+            // NumericUpDown throws if Value is outside Minimum..Maximum, so the bounds are set
+            // first.
+            numericUpDownColpiDaAnalizzare.Value = 5;
             // This overrides the index given to Startup just above, so it must come after that
             // call.
-            uC_SelezionaEstrazioneDal.IdxEstrazione = (statiche.UserStartIdxEstr - 1);
+            uC_SelezionaEstrazioneDal.IdxEstrazione = statiche.UserStartIdxEstr - 1;
             this.listViewStatRuote.ListViewItemSorter = _sorter; 
             this.comboBoxFigure.Items.Add("-- Seleziona una figura --");
             foreach (Figura f in statiche.Figure.ListaFigure) this.comboBoxFigure.Items.Add(f);
@@ -143,10 +141,8 @@ namespace LottoRevolution
                 if (e.Data.Month == this.comboBoxMesi.SelectedIndex || this.comboBoxMesi.SelectedIndex==0)
                 {
 
-                    int casoInAnalisi = 0;
                     _casiRilevati++;
                     _estrazioniDiRiferimento.Add(e.Data);
-                    casoInAnalisi++;
                     toolStripProgressBar1.Value = i;
                     toolStrip1.Refresh();
                     // The counter is reset for each reference draw so that it counts only this
@@ -220,7 +216,6 @@ namespace LottoRevolution
             }
             );
         }
-        // MostraRisultati 
         private void MostraRisultati()
         {
             listViewReport.Items.Clear();
@@ -330,10 +325,7 @@ namespace LottoRevolution
                 // The result is hits divided by analysed cases. For example, 12 hits over 40 cases
                 // gives 30.00%. If no draw matched the month, _casiRilevati is 0 and the decimal
                 // division throws, which Elabora's catch reports.
-                if (i == ucSelectNumbers1.Numeri.Elementi.Count)
-                    li.SubItems.Add(successiPerNumeri[i].ToString() + "   (" + ((decimal)successiPerNumeri[i] * 100 / this._casiRilevati).ToString("0.00") + "%)");
-                else
-                    li.SubItems.Add(successiPerNumeri[i].ToString() + "   (" + ((decimal)successiPerNumeri[i] * 100 / this._casiRilevati).ToString("0.00") + "%)");
+                li.SubItems.Add(successiPerNumeri[i].ToString() + "   (" + ((decimal)successiPerNumeri[i] * 100 / this._casiRilevati).ToString("0.00") + "%)");
                 listViewStatistica.Items.Add(li);
             }
             

@@ -56,19 +56,19 @@ namespace LottoRevolution
             comboBoxGiocataRuotaDue.SelectedIndex = 0;
 
             numericUpDownFormulaPosUno.Minimum = 1;
-            numericUpDownFormulaPosUno.Maximum = 5;
+            numericUpDownFormulaPosUno.Maximum = Consts.MAX_NUMERI_RUOTA;
             numericUpDownFormulaPosUno.Value = 1;
 
             numericUpDownFormulaPosDue.Minimum = 1;
-            numericUpDownFormulaPosDue.Maximum = 5;
+            numericUpDownFormulaPosDue.Maximum = Consts.MAX_NUMERI_RUOTA;
             numericUpDownFormulaPosDue.Value = 1;
 
             numericUpDownGiocataPosUno.Minimum = 1;
-            numericUpDownGiocataPosUno.Maximum = 5;
+            numericUpDownGiocataPosUno.Maximum = Consts.MAX_NUMERI_RUOTA;
             numericUpDownGiocataPosUno.Value = 1;
 
             numericUpDownGiocataPosDue.Minimum = 1;
-            numericUpDownGiocataPosDue.Maximum = 5;
+            numericUpDownGiocataPosDue.Maximum = Consts.MAX_NUMERI_RUOTA;
             numericUpDownGiocataPosDue.Value = 1;
 
             numericUpDownMoltiplicatore.Minimum = 1;
@@ -395,7 +395,6 @@ namespace LottoRevolution
                                             {
 
                                                 Sortita wSort = new Sortita();
-                                                wSort = new Sortita();
                                                 // The draw right after the trigger counts as colpo
                                                 // 1.
                                                 wSort.Colpi = idxEst - elem.sortita.IdxEstrazione;
@@ -415,7 +414,6 @@ namespace LottoRevolution
                                             if (erGioco.Numeri.Contains(elem.calcolato))
                                             {
                                                 Sortita wSort = new Sortita();
-                                                wSort = new Sortita();
 
                                                 wSort.Colpi = idxEst - elem.sortita.IdxEstrazione;
                                                 wSort.Data = estrazione.Data;
@@ -439,7 +437,6 @@ namespace LottoRevolution
                                             if (erGioco.Numeri.Contains(elem.vertibile))
                                             {
                                                 Sortita wSort = new Sortita();
-                                                wSort = new Sortita();
 
                                                 wSort.Colpi = idxEst - elem.sortita.IdxEstrazione;
                                                 wSort.Data = estrazione.Data;
@@ -465,7 +462,6 @@ namespace LottoRevolution
                                                 if (erGioco.Numeri.Contains(ambettoSortitaOrd))
                                                 {
                                                     Sortita wSort = new Sortita();
-                                                    wSort = new Sortita();
 
                                                     wSort.Colpi = idxEst - elem.sortita.IdxEstrazione;
                                                     wSort.Data = estrazione.Data;
@@ -570,7 +566,7 @@ namespace LottoRevolution
                     if (abbinamentiCalcolato.Count >= i)
                     {
                         lvi = new ListViewItem();
-                        statisticaCombinazione statCC = (statisticaCombinazione)abbinamentiCalcolato[i - 1].Value;
+                        statisticaCombinazione statCC = abbinamentiCalcolato[i - 1].Value;
                         lvi.Text = statCC.Numeri();
                         listViewAbbinamentiCalc.Items.Add(lvi);
                     }
@@ -582,7 +578,7 @@ namespace LottoRevolution
                     if (abbinamentiVertibile.Count >= i)
                     {
                         lvi = new ListViewItem();
-                        statisticaCombinazione statVV = (statisticaCombinazione)abbinamentiVertibile[i - 1].Value;
+                        statisticaCombinazione statVV = abbinamentiVertibile[i - 1].Value;
                         lvi.Text =  statVV.Numeri();
                         listViewAbbinamentiVert.Items.Add(lvi);
                     }

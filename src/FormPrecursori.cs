@@ -565,8 +565,7 @@ namespace LottoRevolution
         /// </summary>
         void MostraSortitePrecursori(ListViewItem lvi)
         {
-            Dictionary<Sortita, List<Sortita>> d = null;
-            d = lvi.Tag as Dictionary<Sortita, List<Sortita>>;
+            Dictionary<Sortita, List<Sortita>> d = lvi.Tag as Dictionary<Sortita, List<Sortita>>;
 
             listViewUscitePrecursori.Items.Clear();
             listViewUscitePrecursori.BeginUpdate();
@@ -664,15 +663,14 @@ namespace LottoRevolution
 
             // The target is a decimal and is not rounded. For example, 7 outcomes at 80% gives
             // 5.6, so at least 6 outcomes must be covered; 20 outcomes at 80% gives 16.
-            decimal perc = ((decimal)(lsEstratti.Count)) * this.numericUpDownPercentualeCopertura.Value / 100;
+            decimal perc = lsEstratti.Count * this.numericUpDownPercentualeCopertura.Value / 100;
 
             int idx = 0;
             // Coverage flags are set on the items in copia only, so every recalculation starts
             // with every outcome uncovered.
             foreach (Sortita s in lsEstratti)
             {
-                Sortita s2 = new Sortita();
-                s2 = s.Clone();
+                Sortita s2 = s.Clone();
                 copia.Add(s2);
             }
 
@@ -725,8 +723,7 @@ namespace LottoRevolution
 
                             foreach (Sortita s in coperteMax)
                             {
-                                Sortita s2 = new Sortita();
-                                s2 = s.Clone();
+                                Sortita s2 = s.Clone();
                                 tmpCoperteMax.Add(s2);
                             }
                         }
